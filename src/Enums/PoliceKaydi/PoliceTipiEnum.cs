@@ -1,0 +1,11 @@
+namespace Alpha.Police.Model.Enums.PoliceKaydi
+{
+    /// <summary>
+    /// Production or cancellation record.
+    /// </summary>
+    public enum PoliceTipiEnum
+    {
+        Uretim,
+        Iptal
+    }
+}
