@@ -1,4 +1,3 @@
-using Alpha.Police.Model.ViewModel;
 using Telvenor.Model.General;
 using System.ComponentModel.DataAnnotations.Schema;
 
